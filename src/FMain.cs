@@ -1138,8 +1138,9 @@ namespace MyCover2
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            // Writes a PDF into a subfolder of Documents. RenderToFile does not create that folder
-            // here.
+            // Writes a PDF into a subfolder of Documents. RenderToFile does not create that folder,
+            // so it is created here first when it is missing.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\RensaLia");
             C1Report1.RenderToFile(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\RensaLia\\a.pdf", FileFormatEnum.PDF);
         }
 
@@ -1236,6 +1237,7 @@ namespace MyCover2
             Label3 = new System.Windows.Forms.Label();
             Label4 = new System.Windows.Forms.Label();
             Label5 = new System.Windows.Forms.Label();
+            Button1 = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)C1Report1).BeginInit();
             ((System.ComponentModel.ISupportInitialize)WidthA).BeginInit();
             ((System.ComponentModel.ISupportInitialize)HeightB).BeginInit();
@@ -1981,12 +1983,26 @@ namespace MyCover2
             Label5.TabIndex = 124;
             Label5.Text = "入力文字";
             //
+            // Button1
+            //
+            Button1.AutoSize = true;
+            Button1.BackColor = System.Drawing.Color.Gold;
+            Button1.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)128);
+            Button1.Location = new System.Drawing.Point(322, 628);
+            Button1.Name = "Button1";
+            Button1.Size = new System.Drawing.Size(152, 30);
+            Button1.TabIndex = 125;
+            Button1.Text = "PDF保存";
+            Button1.UseVisualStyleBackColor = false;
+            Button1.Click += Button1_Click;
+            //
             // FMain
             //
             AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             BackColor = System.Drawing.Color.GhostWhite;
             ClientSize = new System.Drawing.Size(1071, 663);
+            Controls.Add(Button1);
             Controls.Add(Label5);
             Controls.Add(PictureBox1);
             Controls.Add(Label1);
@@ -2127,5 +2143,6 @@ namespace MyCover2
         internal System.Windows.Forms.Label Label3;
         internal System.Windows.Forms.Label Label4;
         internal System.Windows.Forms.Label Label5;
+        internal System.Windows.Forms.Button Button1;
     }
 }
