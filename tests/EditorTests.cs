@@ -1,10 +1,8 @@
-using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using C1.C1Report;
 using Xunit;
@@ -215,10 +213,7 @@ namespace MyCover2.Tests
             });
             Ui.Run(form =>
             {
-                // A key pressed in any control reaches the form first.
-                var keyDown = Message.Create(form.TextBox1.Handle, 0x100, (IntPtr)Keys.F12, IntPtr.Zero);
-                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(form.TextBox1, new object[] { keyDown });
+                Ui.Press(form, Keys.F12);
                 Assert.True(form.IsDisposed);
             });
         }

@@ -1,6 +1,11 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using System.Drawing.Printing;
+using C1.C1Report;
 using PdfSharp.Pdf.IO;
 using Xunit;
 
@@ -34,6 +39,70 @@ namespace MyCover2.Tests
                 Assert.True(page.Has(63.5, 80, Page.Blue));
                 Assert.True(page.Has(76.5, 80, Page.Gray));
                 Assert.True(page.Has(165, 30, Page.Like(Color.Yellow)));
+            }
+        }
+
+        /// <summary>The blue cut lines, and the gray guides that DeleteSlit takes away before output.</summary>
+        static (int Blue, int Guides) Lines(FMain form)
+        {
+            var fields = form.C1Report1.Sections[SectionTypeEnum.Detail].Fields;
+            return (fields.Count(f => f.BackColor == Color.Blue),
+                fields.Count(f => f.BackColor == Color.Gray && Math.Max(f.Width, f.Height) > 800));
+        }
+
+        [Fact]
+        public void PreviewShowsTheLandscapePageWithoutTheGuides()
+        {
+            Ui.Run(form =>
+            {
+                Assert.Equal((4, 10), Lines(form));
+                Ui.Answer(dialog =>
+                {
+                    Assert.Equal((4, 0), Lines(form));
+                    var control = ((PrintPreviewDialog)dialog).PrintPreviewControl;
+                    var page = Assert.Single(Ui.Field<PreviewPageInfo[]>(control, "page_infos"));
+                    Assert.Equal(new Size(1169, 827), page.PhysicalSize);
+                    using (var drawn = Page.Of(page.Image))
+                    {
+                        Assert.True(drawn.Has(63.5, 80, Page.Blue));
+                        Assert.True(drawn.Has(171.5, 15, Page.Gray));
+                        Assert.False(drawn.Has(76.5, 80, Page.Gray));
+                    }
+                    dialog.Close();
+                });
+                Ui.Press(form, Keys.F6);
+                Assert.Equal((4, 10), Lines(form));
+            });
+        }
+
+        [Fact]
+        public void PrintSendsThePageWithoutTheGuidesToThePrinter()
+        {
+            // cups-pdf writes each job into PDF in the home folder that the system gives the user.
+            var home = File.ReadLines("/etc/passwd").Select(l => l.Split(':')).First(u => u[0] == Environment.UserName)[5];
+            var printed = new DirectoryInfo(Path.Combine(home, "PDF"));
+            var before = DateTime.Now;
+            Ui.Run(form =>
+            {
+                Ui.Answer(dialog =>
+                {
+                    Assert.Equal((4, 0), Lines(form));
+                    Assert.Equal("1", Ui.Field<TextBox>(Ui.Owner(dialog), "txtFrom").Text);
+                    Ui.Field<Button>(Ui.Owner(dialog), "accept_button").PerformClick();
+                });
+                form.ToolStripButtonP.PerformClick();
+                Assert.Equal((4, 10), Lines(form));
+            });
+            FileInfo job = null;
+            for (var wait = 0; wait < 60 && job == null; wait++, Thread.Sleep(500))
+                job = printed.Exists ? printed.GetFiles("*.pdf").FirstOrDefault(f => f.LastWriteTime >= before) : null;
+            Assert.NotNull(job);
+            using (var page = Page.Of(job.FullName))
+            {
+                Assert.InRange(page.Width, 292, 302);
+                Assert.True(page.Has(63.5, 80, Page.Blue));
+                Assert.True(page.Has(171.5, 15, Page.Gray));
+                Assert.False(page.Has(76.5, 80, Page.Gray));
             }
         }
     }

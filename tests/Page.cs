@@ -43,9 +43,11 @@ namespace MyCover2.Tests
             using (var run = Process.Start(new ProcessStartInfo("pdftoppm",
                 $"-png -r 100 -aa no -aaVector no -singlefile \"{pdf}\" \"{png}\"") { UseShellExecute = false }))
                 run.WaitForExit();
-            var bitmap = new Bitmap(new MemoryStream(File.ReadAllBytes(png + ".png")));
-            return new Page(bitmap, new Rectangle(Point.Empty, bitmap.Size));
+            return Of(new Bitmap(new MemoryStream(File.ReadAllBytes(png + ".png"))));
         }
+
+        /// <summary>A page drawn whole into an image, as print preview holds it.</summary>
+        public static Page Of(Image image) => new Page(new Bitmap(image), new Rectangle(Point.Empty, image.Size));
 
         public double Width => page.Width * 210.0 / page.Height;
 

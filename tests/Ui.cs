@@ -48,6 +48,7 @@ namespace MyCover2.Tests
                         Application.DoEvents();
                         body(form);
                         Assert.Empty(Unexpected);
+                        Assert.Empty(Answers);
                     }
                     catch (Exception error) { failure = ExceptionDispatchInfo.Capture(error); }
                     finally { timer.Dispose(); form.Dispose(); done.Set(); }
@@ -73,6 +74,14 @@ namespace MyCover2.Tests
 
         /// <summary>The common dialog (file, print) that a Mono dialog window belongs to.</summary>
         public static CommonDialog Owner(Form dialog) => Field<CommonDialog>(dialog, "owner");
+
+        /// <summary>Presses a key in a text box; the form sees it first.</summary>
+        public static void Press(FMain form, Keys key)
+        {
+            var keyDown = Message.Create(form.TextBox1.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form.TextBox1, new object[] { keyDown });
+        }
 
         public static T Field<T>(object owner, string name)
         {
