@@ -206,7 +206,7 @@ namespace C1.C1Report
         public double Width { get; set; }
         public double Height { get; set; }
         public string Text { get; set; } = "";
-        public Font Font { get; set; } = new System.Drawing.Font("Arial", 10);
+        public Font Font { get; set; } = SystemFonts.DefaultFont;
         public Color ForeColor { get; set; } = Color.Black;
         public Color BackColor { get; set; } = Color.Transparent;
         public BorderStyleEnum BorderStyle { get; set; }
