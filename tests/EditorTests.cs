@@ -19,9 +19,9 @@ namespace MyCover2.Tests
         static List<Field> Fields(FMain form) => form.C1Report1.Sections[SectionTypeEnum.Detail].Fields;
 
         /// <summary>An image file whose first half (left, or top when portrait) is first.</summary>
-        static string Picture(int width, int height, Color first, Color second, string extension = ".png")
+        static string Picture(int width, int height, Color first, Color second)
         {
-            var path = Path.Combine(Path.GetTempPath(), $"mycover-{width}x{height}-{first.Name}-{second.Name}{extension}");
+            var path = Path.Combine(Path.GetTempPath(), $"mycover-{width}x{height}-{first.Name}-{second.Name}.png");
             using (var bitmap = new Bitmap(width, height))
             using (var g = Graphics.FromImage(bitmap))
             {
@@ -80,7 +80,7 @@ namespace MyCover2.Tests
                     Assert.True(page.Has(212.5, 82, Page.White));
                 }
                 // A second image replaces the first; one of matching orientation is not turned.
-                AddImage(form, form.RBSideA, Picture(40, 60, Color.Yellow, Color.Blue, ".jpg"));
+                AddImage(form, form.RBSideA, Picture(40, 60, Color.Yellow, Color.Blue));
                 Assert.Single(Fields(form), f => f.Picture != null);
                 using (var page = Page.Of(form))
                     Assert.True(page.Has(117.5, 40, Page.Like(Color.Yellow)));

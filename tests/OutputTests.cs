@@ -1,10 +1,10 @@
 using System;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using System.Drawing.Printing;
 using C1.C1Report;
 using PdfSharp.Pdf.IO;
 using Xunit;
@@ -93,9 +93,14 @@ namespace MyCover2.Tests
                 form.ToolStripButtonP.PerformClick();
                 Assert.Equal((4, 10), Lines(form));
             });
+            // The job is done once its file has stopped growing.
             FileInfo job = null;
-            for (var wait = 0; wait < 60 && job == null; wait++, Thread.Sleep(500))
+            for (long size = -1, wait = 0; wait < 60; wait++, Thread.Sleep(500))
+            {
                 job = printed.Exists ? printed.GetFiles("*.pdf").FirstOrDefault(f => f.LastWriteTime >= before) : null;
+                if (job != null && job.Length == size) break;
+                size = job?.Length ?? -1;
+            }
             Assert.NotNull(job);
             using (var page = Page.Of(job.FullName))
             {
