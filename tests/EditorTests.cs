@@ -16,7 +16,7 @@ namespace MyCover2.Tests
     /// </summary>
     public class EditorTests
     {
-        static List<Field> Fields(FMain form) => form.C1Report1.Sections[SectionTypeEnum.Detail].Fields;
+        internal static List<Field> Fields(FMain form) => form.C1Report1.Sections[SectionTypeEnum.Detail].Fields;
 
         /// <summary>An image file whose first half (left, or top when portrait) is first.</summary>
         static string Picture(int width, int height, Color first, Color second)

@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using C1.C1Report;
 using PdfSharp.Pdf.IO;
 using Xunit;
 
@@ -45,7 +44,7 @@ namespace MyCover2.Tests
         /// <summary>The blue cut lines, and the gray guides that DeleteSlit takes away before output.</summary>
         static (int Blue, int Guides) Lines(FMain form)
         {
-            var fields = form.C1Report1.Sections[SectionTypeEnum.Detail].Fields;
+            var fields = EditorTests.Fields(form);
             return (fields.Count(f => f.BackColor == Color.Blue),
                 fields.Count(f => f.BackColor == Color.Gray && Math.Max(f.Width, f.Height) > 800));
         }

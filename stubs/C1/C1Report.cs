@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
@@ -186,16 +185,7 @@ namespace C1.C1Report
 
     public class Section
     {
-        public FieldCollection Fields { get; } = new FieldCollection();
-    }
-
-    public class FieldCollection : List<Field>
-    {
-        public new Field Add(Field field)
-        {
-            base.Add(field);
-            return field;
-        }
+        public List<Field> Fields { get; } = new List<Field>();
     }
 
     /// <summary>A box on the page. Positions and sizes are in twips.</summary>
