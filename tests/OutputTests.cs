@@ -55,10 +55,9 @@ namespace MyCover2.Tests
             Ui.Run(form =>
             {
                 Assert.Equal((4, 10), Lines(form));
-                Ui.Answer(dialog =>
+                Ui.AnswerPreview(control =>
                 {
                     Assert.Equal((4, 0), Lines(form));
-                    var control = ((PrintPreviewDialog)dialog).PrintPreviewControl;
                     var page = Assert.Single(Ui.Field<PreviewPageInfo[]>(control, "page_infos"));
                     Assert.Equal(new Size(1169, 827), page.PhysicalSize);
                     using (var drawn = Page.Of(page.Image))
@@ -67,7 +66,7 @@ namespace MyCover2.Tests
                         Assert.True(drawn.Has(171.5, 15, Page.Gray));
                         Assert.False(drawn.Has(76.5, 80, Page.Gray));
                     }
-                    dialog.Close();
+                    control.FindForm().Close();
                 });
                 Ui.Press(form, Keys.F6);
                 Assert.Equal((4, 10), Lines(form));
@@ -83,6 +82,9 @@ namespace MyCover2.Tests
             var before = DateTime.Now;
             Ui.Run(form =>
             {
+                // A preview first, as a user would: the print after it must still reach the printer.
+                Ui.AnswerPreview(control => control.FindForm().Close());
+                Ui.Press(form, Keys.F6);
                 Ui.Answer(dialog =>
                 {
                     Assert.Equal((4, 0), Lines(form));

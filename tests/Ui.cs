@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Drawing.Printing;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -18,7 +19,7 @@ namespace MyCover2.Tests
     static class Ui
     {
         static readonly BlockingCollection<Action> Work = new BlockingCollection<Action>();
-        static readonly Queue<Action<Form>> Answers = new Queue<Action<Form>>();
+        static readonly Queue<(Func<Form, bool> Ready, Action<Form> Answer)> Answers = new Queue<(Func<Form, bool>, Action<Form>)>();
         static readonly List<string> Unexpected = new List<string>();
 
         static Ui()
@@ -58,8 +59,16 @@ namespace MyCover2.Tests
             failure?.Throw();
         }
 
-        /// <summary>The next modal dialog to open is handed to answer, which must close it.</summary>
-        public static void Answer(Action<Form> answer) => Answers.Enqueue(answer);
+        /// <summary>
+        /// The next modal dialog to open is handed to answer, which must close it; with ready, only
+        /// once ready says so, or after ten seconds.
+        /// </summary>
+        public static void Answer(Action<Form> answer, Func<Form, bool> ready = null) => Answers.Enqueue((ready, answer));
+
+        /// <summary>Answers the next print preview once its control has made the pages.</summary>
+        public static void AnswerPreview(Action<PrintPreviewControl> answer) => Answer(
+            dialog => answer(((PrintPreviewDialog)dialog).PrintPreviewControl),
+            dialog => Field<PreviewPageInfo[]>(((PrintPreviewDialog)dialog).PrintPreviewControl, "page_infos") != null);
 
         /// <summary>Answers the next message box, adding its title to titles.</summary>
         public static void AnswerMessage(List<string> titles) => Answer(box => { titles.Add(box.Text); box.Close(); });
@@ -93,6 +102,8 @@ namespace MyCover2.Tests
             throw new MissingFieldException(owner.GetType().Name, name);
         }
 
+        static int waited;
+
         static void AnswerDialog()
         {
             var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
@@ -103,7 +114,12 @@ namespace MyCover2.Tests
                 dialog.Close();
                 return;
             }
-            try { Answers.Dequeue()(dialog); }
+            try
+            {
+                if (Answers.Peek().Ready?.Invoke(dialog) == false && ++waited < 200) return;
+                waited = 0;
+                Answers.Dequeue().Answer(dialog);
+            }
             catch (Exception error) { Unexpected.Add(error.Message); dialog.Close(); }
         }
     }

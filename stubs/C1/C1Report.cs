@@ -29,7 +29,6 @@ namespace C1.C1Report
     {
         private string _definition;
         private string _name;
-        private PrintDocument _document;
         internal event EventHandler Rendered;
 
         public Layout Layout { get; } = new Layout();
@@ -72,22 +71,21 @@ namespace C1.C1Report
         }
 
         /// <summary>
-        /// The report as a PrintDocument of one page. It is made on first use, since under Mono a
-        /// PrintDocument's page settings need an installed printer.
+        /// The report as a PrintDocument of one page, made anew on each read: Mono's print preview
+        /// leaves its own PrintController on the document it shows, so a document is not reused.
+        /// It is made only when read, since under Mono a PrintDocument's page settings need an
+        /// installed printer.
         /// </summary>
         public PrintDocument Document
         {
             get
             {
-                if (_document == null)
-                {
-                    _document = new PrintDocument();
-                    _document.DefaultPageSettings.PaperSize = new PaperSize("A4",
-                        (int)Math.Round(Layout.PageWidth / 14.4), (int)Math.Round(Layout.PageHeight / 14.4));
-                    _document.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
-                    _document.PrintPage += (s, e) => Draw(e.Graphics, e.PageBounds);
-                }
-                return _document;
+                var document = new PrintDocument();
+                document.DefaultPageSettings.PaperSize = new PaperSize("A4",
+                    (int)Math.Round(Layout.PageWidth / 14.4), (int)Math.Round(Layout.PageHeight / 14.4));
+                document.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
+                document.PrintPage += (s, e) => Draw(e.Graphics, e.PageBounds);
+                return document;
             }
         }
 
