@@ -446,14 +446,17 @@ namespace MyCover2
                     document.PrinterSettings.ToPage = pd.PrinterSettings.ToPage;
                     document.Print();
                 }
-                // Passing false redraws only the gray guides. The blue lines were never removed,
-                // so drawing them again would duplicate them.
-                DrawSlit(false);
             }
             catch (Exception exception)
             {
                 Exception error = exception;
                 MessageBox.Show(error.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                // Passing false redraws only the gray guides. The blue lines were never removed,
+                // so drawing them again would duplicate them.
+                DrawSlit(false);
             }
         }
 
@@ -772,18 +775,23 @@ namespace MyCover2
             {
 
                 DeleteSlit();
-                var pd = new PrintPreviewDialog();
-                pd.Width = 700;
-                pd.Height = 500;
-                pd.Document = C1Report1.Document;
-                pd.ShowIcon = false;
-                pd.ShowDialog(); // 印刷プレビュー画面を表示
-                DrawSlit(false);
+                using (var pd = new PrintPreviewDialog())
+                {
+                    pd.Width = 700;
+                    pd.Height = 500;
+                    pd.Document = C1Report1.Document;
+                    pd.ShowIcon = false;
+                    pd.ShowDialog(); // 印刷プレビュー画面を表示
+                }
             }
             catch (Exception exception)
             {
                 Exception error = exception;
                 MessageBox.Show(error.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                DrawSlit(false);
             }
         }
 
