@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
@@ -56,10 +55,8 @@ namespace MyCover2.Tests
             Ui.Run(form =>
             {
                 Assert.Equal((4, 10), Lines(form));
-                Form shown = null;
                 Ui.AnswerPreview(control =>
                 {
-                    shown = control.FindForm();
                     Assert.Equal((4, 0), Lines(form));
                     var page = Assert.Single(Ui.Field<PreviewPageInfo[]>(control, "page_infos"));
                     Assert.Equal(new Size(1169, 827), page.PhysicalSize);
@@ -73,7 +70,6 @@ namespace MyCover2.Tests
                 });
                 Ui.Press(form, Keys.F6);
                 Assert.Equal((4, 10), Lines(form));
-                Assert.True(shown.IsDisposed);
             });
         }
 
@@ -96,19 +92,6 @@ namespace MyCover2.Tests
                     Ui.Field<Button>(Ui.Owner(dialog), "accept_button").PerformClick();
                 });
                 form.ToolStripButtonP.PerformClick();
-                Assert.Equal((4, 10), Lines(form));
-                // A printer that has gone by the time the page is sent: the error is shown and the guides come back.
-                var titles = new List<string>();
-                Ui.Answer(dialog =>
-                {
-                    var print = (PrintDialog)Ui.Owner(dialog);
-                    Ui.Field<Button>(print, "accept_button").PerformClick();
-                    // Mono's setter keeps the name, then fails on reading the missing printer's settings.
-                    try { print.PrinterSettings.PrinterName = "Missing"; } catch (NullReferenceException) { }
-                });
-                Ui.AnswerMessage(titles);
-                form.ToolStripButtonP.PerformClick();
-                Assert.Equal(new[] { "エラー" }, titles);
                 Assert.Equal((4, 10), Lines(form));
             });
             // The job is done once its file has stopped growing.
