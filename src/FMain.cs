@@ -433,18 +433,20 @@ namespace MyCover2
                 DeleteSlit();
 
                 var document = C1Report1.Document;
-                var pd = new PrintDialog();
-                // The dialog edits the report document's own PrinterSettings object. The copies
-                // made after OK repeat what is already set.
-                pd.PrinterSettings = document.PrinterSettings;
-                pd.AllowSomePages = true;
-                pd.PrinterSettings.FromPage = 1;
-                pd.PrinterSettings.ToPage = 1;
-                if (pd.ShowDialog() == DialogResult.OK)
+                using (var pd = new PrintDialog())
                 {
-                    document.PrinterSettings.FromPage = pd.PrinterSettings.FromPage;
-                    document.PrinterSettings.ToPage = pd.PrinterSettings.ToPage;
-                    document.Print();
+                    // The dialog edits the report document's own PrinterSettings object. The copies
+                    // made after OK repeat what is already set.
+                    pd.PrinterSettings = document.PrinterSettings;
+                    pd.AllowSomePages = true;
+                    pd.PrinterSettings.FromPage = 1;
+                    pd.PrinterSettings.ToPage = 1;
+                    if (pd.ShowDialog() == DialogResult.OK)
+                    {
+                        document.PrinterSettings.FromPage = pd.PrinterSettings.FromPage;
+                        document.PrinterSettings.ToPage = pd.PrinterSettings.ToPage;
+                        document.Print();
+                    }
                 }
             }
             catch (Exception exception)
