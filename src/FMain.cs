@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
 using C1.C1Report;
@@ -85,9 +84,9 @@ namespace MyCover2
         {
             // These keys reach the form only because KeyPreview is set to true in
             // InitializeComponent.
-            if (e.KeyCode == Keys.F12) { ToolStripButton1_Click(RuntimeHelpers.GetObjectValue(sender), e); return; }
-            if (e.KeyCode == Keys.F5) { ToolStripButtonP_Click(RuntimeHelpers.GetObjectValue(sender), e); return; }
-            if (e.KeyCode == Keys.F6) { ToolStripButtonPV_Click(RuntimeHelpers.GetObjectValue(sender), e); return; }
+            if (e.KeyCode == Keys.F12) { ToolStripButton1_Click(sender, e); return; }
+            if (e.KeyCode == Keys.F5) { ToolStripButtonP_Click(sender, e); return; }
+            if (e.KeyCode == Keys.F6) { ToolStripButtonPV_Click(sender, e); return; }
         }
 
         /// <summary>
@@ -157,9 +156,8 @@ namespace MyCover2
                 }
 
             }
-            catch (Exception exception)
+            catch (Exception error)
             {
-                Exception error = exception;
                 MessageBox.Show(error.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -189,7 +187,7 @@ namespace MyCover2
                 Col.Top = 1360.8d;
                 // The spine starts at AdjL + 105 mm, right after the 82 mm front panel that begins
                 // at 23 mm (23 + 82 = 105). With AdjL = 53.5 this is 158.5 * 56.7 = 8986.95 twips.
-                Col.Left = Convert.ToDouble(((AdjL + 105) * 567) / 10d);
+                Col.Left = ((AdjL + 105) * 567) / 10d;
                 // 737.1 = 13 mm spine width by 6577.2 = 116 mm height.
                 Col.Width = 737.1d;
                 Col.Height = 6577.2d;
@@ -204,7 +202,7 @@ namespace MyCover2
                 }
                 // The case labels must match the items added in SetFontSize. Any other text leaves
                 // the Field's default colour.
-                switch (ComboColor.Text ?? "")
+                switch (ComboColor.Text)
                 {
                     case "黒":
                         {
@@ -247,7 +245,7 @@ namespace MyCover2
                 Col.TextAngle = 270;
                 Col.Align = (C1.C1Report.FieldAlignEnum)6;
                 // The case labels must match the CmbBackColor items in SetFontSize.
-                switch (CmbBackColor.Text ?? "")
+                switch (CmbBackColor.Text)
                 {
                     case "透明":
                         {
@@ -297,9 +295,8 @@ namespace MyCover2
                 // reference, which has already been removed.
                 Title[4] = Col;
             }
-            catch (Exception exception)
+            catch (Exception error)
             {
-                Exception error = exception;
                 MessageBox.Show(error.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -394,8 +391,8 @@ namespace MyCover2
                     ComboBox22.Items.Add(ff[intCnt].Name);
                 }
                 var maxWidth = 0;
-                foreach (var item in ComboBox2.Items)
-                    maxWidth = Math.Max(maxWidth, TextRenderer.MeasureText(Conversions.ToString(item), ComboBox2.Font).Width);
+                foreach (string item in ComboBox2.Items)
+                    maxWidth = Math.Max(maxWidth, TextRenderer.MeasureText(item, ComboBox2.Font).Width);
                 if (ComboBox2.DropDownWidth < maxWidth)
                     ComboBox2.DropDownWidth = maxWidth;
                 // SelectedIndex = 0 throws if no fonts were found; the catch below reports this.
@@ -409,9 +406,8 @@ namespace MyCover2
                     ComboBox22.DropDownWidth = maxWidth;
                 ComboBox22.SelectedIndex = 0;
             }
-            catch (Exception exception)
+            catch (Exception error)
             {
-                Exception error = exception;
                 MessageBox.Show(error.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -449,9 +445,8 @@ namespace MyCover2
                     }
                 }
             }
-            catch (Exception exception)
+            catch (Exception error)
             {
-                Exception error = exception;
                 MessageBox.Show(error.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
@@ -509,15 +504,15 @@ namespace MyCover2
                     // The front panel and the full-wrap image both start at AdjL + 23 mm, which is
                     // 76.5 * 56.7 = 4337.55 twips. The back panel is at 118 mm and the spine at
                     // 105 mm.
-                    Col.Left = Convert.ToDouble(((AdjL + 23) * 567) / 10d);
+                    Col.Left = ((AdjL + 23) * 567) / 10d;
                 }
                 else if (RBSideB.Checked)
                 {
-                    Col.Left = Convert.ToDouble(((AdjL + 118) * 567) / 10d);
+                    Col.Left = ((AdjL + 118) * 567) / 10d;
                 }
                 else if (RBSideC.Checked)
                 {
-                    Col.Left = Convert.ToDouble(((AdjL + 105) * 567) / 10d);
+                    Col.Left = ((AdjL + 105) * 567) / 10d;
                 }
                 // Stretch fills the fixed box, so aspect ratio is not preserved. The rotation
                 // below only makes the image's orientation match the box.
@@ -601,9 +596,8 @@ namespace MyCover2
                 }
                 
             }
-            catch (Exception exception)
+            catch (Exception error)
             {
-                Exception error = exception;
                 MessageBox.Show(error.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -625,9 +619,8 @@ namespace MyCover2
                     BDeleteImage.Visible = false;
                 }
             }
-            catch (Exception exception)
+            catch (Exception error)
             {
-                Exception error = exception;
                 MessageBox.Show(error.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -697,7 +690,7 @@ namespace MyCover2
                 {
                     Col.Font.Bold = true;
                 }
-                switch (ComboColor2.Text ?? "")
+                switch (ComboColor2.Text)
                 {
                     case "黒":
                         {
@@ -741,9 +734,8 @@ namespace MyCover2
                 C1Report1.Render();
                 StrTitle[MojiBoxNo] = Col;
             }
-            catch (Exception exception)
+            catch (Exception error)
             {
-                Exception error = exception;
                 MessageBox.Show(error.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -786,9 +778,8 @@ namespace MyCover2
                     pd.ShowDialog(); // 印刷プレビュー画面を表示
                 }
             }
-            catch (Exception exception)
+            catch (Exception error)
             {
-                Exception error = exception;
                 MessageBox.Show(error.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
@@ -843,7 +834,7 @@ namespace MyCover2
                 Field _0 = new Field(); //線を描く
                 // Lines are Fields 3 twips high or 1 twip wide, filled with BackColor.
                 _0.Top = 1 * 567d;
-                _0.Left = Convert.ToDouble(((AdjL + 10) * 567) / 10d);
+                _0.Left = ((AdjL + 10) * 567) / 10d;
                 _0.Width = 11510.1d;
                 _0.Height = 3;
                 _0.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
@@ -853,7 +844,7 @@ namespace MyCover2
 
                 Field _1 = new Field(); //線を描く
                 _1.Top = 1 * 567d;
-                _1.Left = Convert.ToDouble(((AdjL + 10) * 567) / 10d);
+                _1.Left = ((AdjL + 10) * 567) / 10d;
                 _1.Width = 1;
                 _1.Height = 8164.8d;
                 _1.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
@@ -865,7 +856,7 @@ namespace MyCover2
             // 枠線表示
             lineYoko_T = new Field(); //線を描く
             lineYoko_T.Top = 1360.8d;
-            lineYoko_T.Left = Convert.ToDouble(((AdjL + 23) * 567) / 10d);
+            lineYoko_T.Left = ((AdjL + 23) * 567) / 10d;
             lineYoko_T.Width = 10035.9d;
             lineYoko_T.Height = 3;
             lineYoko_T.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
@@ -875,7 +866,7 @@ namespace MyCover2
 
             lineTate_T = new Field(); //線を描く
             lineTate_T.Top = 1360.8d;
-            lineTate_T.Left = Convert.ToDouble(((AdjL + 23) * 567) / 10d);
+            lineTate_T.Left = ((AdjL + 23) * 567) / 10d;
             lineTate_T.Width = 1;
             lineTate_T.Height = 6577.2d;
             lineTate_T.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
@@ -885,7 +876,7 @@ namespace MyCover2
 
             lineYoko_B = new Field(); //線を描く
             lineYoko_B.Top = 1530.9d;
-            lineYoko_B.Left = Convert.ToDouble(((AdjL + 26) * 567) / 10d);
+            lineYoko_B.Left = ((AdjL + 26) * 567) / 10d;
             lineYoko_B.Width = 9695.7d;
             lineYoko_B.Height = 3;
             lineYoko_B.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
@@ -895,7 +886,7 @@ namespace MyCover2
 
             lineTate_B = new Field(); //線を描く
             lineTate_B.Top = 1530.9d;
-            lineTate_B.Left = Convert.ToDouble(((AdjL + 26) * 567) / 10d);
+            lineTate_B.Left = ((AdjL + 26) * 567) / 10d;
             lineTate_B.Width = 1;
             lineTate_B.Height = 6237d;
             lineTate_B.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
@@ -909,7 +900,7 @@ namespace MyCover2
                 lineYokoX_T = new Field(); //線を描く
                 // 8731.8 twips = 154 mm, the bottom of the blue frame (10 mm + 144 mm).
                 lineYokoX_T.Top = 8731.8d;
-                lineYokoX_T.Left = Convert.ToDouble(((AdjL + 10) * 567) / 10d);
+                lineYokoX_T.Left = ((AdjL + 10) * 567) / 10d;
                 lineYokoX_T.Width = 11510.1d;
                 lineYokoX_T.Height = 3;
                 lineYokoX_T.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
@@ -920,7 +911,7 @@ namespace MyCover2
                 lineTateX_T = new Field(); //線を描く
                 lineTateX_T.Top = 1 * 567d;
                 // Right blue edge at AdjL + 213 mm, which is 10 + 203.
-                lineTateX_T.Left = Convert.ToDouble(((AdjL + 213) * 567) / 10d);
+                lineTateX_T.Left = ((AdjL + 213) * 567) / 10d;
                 lineTateX_T.Width = 1;
                 lineTateX_T.Height = 8164.8d;
                 lineTateX_T.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
@@ -932,7 +923,7 @@ namespace MyCover2
             lineYokoX_B = new Field(); //線を描く
             // 7938 twips = 140 mm, the bottom of the image area (24 + 116).
             lineYokoX_B.Top = 7938d;
-            lineYokoX_B.Left = Convert.ToDouble(((AdjL + 23) * 567) / 10d);
+            lineYokoX_B.Left = ((AdjL + 23) * 567) / 10d;
             lineYokoX_B.Width = 10035.9d;
             lineYokoX_B.Height = 3;
             lineYokoX_B.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
@@ -943,7 +934,7 @@ namespace MyCover2
             lineTateX_B = new Field(); //線を描く
             lineTateX_B.Top = 1360.8d;
             // AdjL + 200 mm is the right edge of the back panel (118 + 82).
-            lineTateX_B.Left = Convert.ToDouble(((AdjL + 200) * 567) / 10d);
+            lineTateX_B.Left = ((AdjL + 200) * 567) / 10d;
             lineTateX_B.Width = 1;
             lineTateX_B.Height = 6577.2d;
             lineTateX_B.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
@@ -953,7 +944,7 @@ namespace MyCover2
 
             _170 = new Field(); //線を描く
             _170.Top = 7767.9d;
-            _170.Left = Convert.ToDouble(((AdjL + 26) * 567) / 10d);
+            _170.Left = ((AdjL + 26) * 567) / 10d;
             _170.Width = 9695.7d;
             _170.Height = 3;
             _170.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
@@ -963,7 +954,7 @@ namespace MyCover2
 
             _170x = new Field(); //線を描く
             _170x.Top = 1530.9d;
-            _170x.Left = Convert.ToDouble(((AdjL + 197) * 567) / 10d);
+            _170x.Left = ((AdjL + 197) * 567) / 10d;
             _170x.Width = 1;
             _170x.Height = 6237d;
             _170x.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
@@ -974,7 +965,7 @@ namespace MyCover2
             _160 = new Field(); //線を描く
             _160.Top = 1530.9d;
             // Spine fold lines at 105 mm and 118 mm, 13 mm apart, match the spine box width.
-            _160.Left = Convert.ToDouble(((AdjL + 105) * 567) / 10d);
+            _160.Left = ((AdjL + 105) * 567) / 10d;
             _160.Width = 1;
             _160.Height = 6237d;
             _160.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
@@ -984,7 +975,7 @@ namespace MyCover2
 
             _160x = new Field(); //線を描く
             _160x.Top = 1530.9d;
-            _160x.Left = Convert.ToDouble(((AdjL + 118) * 567) / 10d);
+            _160x.Left = ((AdjL + 118) * 567) / 10d;
             _160x.Width = 1;
             _160x.Height = 6237d;
             _160x.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
@@ -996,7 +987,7 @@ namespace MyCover2
             // These short ticks run from 10 mm to 24 mm (793.8 twips = 14 mm) and are not stored,
             // so DeleteSlit leaves them in place.
             _51.Top = 567d;
-            _51.Left = Convert.ToDouble(((AdjL + 118) * 567) / 10d);
+            _51.Left = ((AdjL + 118) * 567) / 10d;
             _51.Width = 1;
             _51.Height = 793.8d;
             _51.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
@@ -1006,7 +997,7 @@ namespace MyCover2
 
             _161 = new Field(); //線を描く
             _161.Top = 567d;
-            _161.Left = Convert.ToDouble(((AdjL + 105) * 567) / 10d);
+            _161.Left = ((AdjL + 105) * 567) / 10d;
             _161.Width = 1;
             _161.Height = 793.8d;
             _161.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
@@ -1016,7 +1007,7 @@ namespace MyCover2
 
             Field _191 = new Field(); //線を描く
             _191.Top = 7938d;
-            _191.Left = Convert.ToDouble(((AdjL + 118) * 567) / 10d);
+            _191.Left = ((AdjL + 118) * 567) / 10d;
             _191.Width = 1;
             _191.Height = 793.8d;
             _191.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
@@ -1026,7 +1017,7 @@ namespace MyCover2
 
             Field _192 = new Field(); //線を描く
             _192.Top = 7938d;
-            _192.Left = Convert.ToDouble(((AdjL + 105) * 567) / 10d);
+            _192.Left = ((AdjL + 105) * 567) / 10d;
             _192.Width = 1;
             _192.Height = 793.8d;
             _192.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
@@ -1099,9 +1090,8 @@ namespace MyCover2
                     BDeleteImage2.Visible = false;
                 }
             }
-            catch (Exception exception)
+            catch (Exception error)
             {
-                Exception error = exception;
                 MessageBox.Show(error.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -1119,9 +1109,8 @@ namespace MyCover2
                     BDeleteImage4.Visible = false;
                 }
             }
-            catch (Exception exception)
+            catch (Exception error)
             {
-                Exception error = exception;
                 MessageBox.Show(error.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -1139,9 +1128,8 @@ namespace MyCover2
                     BDeleteImage3.Visible = false;
                 }
             }
-            catch (Exception exception)
+            catch (Exception error)
             {
-                Exception error = exception;
                 MessageBox.Show(error.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
