@@ -11,7 +11,6 @@ using System.Text;
 using System.Windows.Forms;
 using C1.C1Report;
 using C1.Win.C1Preview;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace MyCover2
 {
@@ -467,29 +466,28 @@ namespace MyCover2
 
             try
             {
-                // The non-short-circuit & still evaluates ReferenceEquals, which is harmless here.
-                if (RBSideALL.Checked & !ReferenceEquals(PictureObj[0], null))
+                if (RBSideALL.Checked && PictureObj[0] != null)
                 {
                     C1Report1.Sections[SectionTypeEnum.Detail].Fields.Remove((Field)PictureObj[0]);
                 }
 
-                if (RBSideA.Checked & !ReferenceEquals(PictureObj[1], null))
+                if (RBSideA.Checked && PictureObj[1] != null)
                 {
                     C1Report1.Sections[SectionTypeEnum.Detail].Fields.Remove((Field)PictureObj[1]);
                 }
 
-                if (RBSideB.Checked & !ReferenceEquals(PictureObj[2], null))
+                if (RBSideB.Checked && PictureObj[2] != null)
                 {
                     C1Report1.Sections[SectionTypeEnum.Detail].Fields.Remove((Field)PictureObj[2]);
                 }
-                if (RBSideC.Checked & !ReferenceEquals(PictureObj[3], null))
+                if (RBSideC.Checked && PictureObj[3] != null)
                 {
                     C1Report1.Sections[SectionTypeEnum.Detail].Fields.Remove((Field)PictureObj[3]);
                 }
 
                 // A re-render runs whenever any slot has ever held a picture. The removal code
                 // never sets a slot back to null, so this stays true after the first image.
-                if ((!ReferenceEquals(PictureObj[0], null)) | (!ReferenceEquals(PictureObj[1], null)) | (!ReferenceEquals(PictureObj[2], null)) | (!ReferenceEquals(PictureObj[3], null)))
+                if (PictureObj[0] != null || PictureObj[1] != null || PictureObj[2] != null || PictureObj[3] != null)
                 {
                     C1Report1.Render();
                     InitializeMargins();
@@ -499,7 +497,7 @@ namespace MyCover2
                 //画面座標設定
                 Col = new Field();
                 Col.Top = 1360.8d;
-                if (RBSideA.Checked | RBSideALL.Checked)
+                if (RBSideA.Checked || RBSideALL.Checked)
                 {
                     // The front panel and the full-wrap image both start at AdjL + 23 mm, which is
                     // 76.5 * 56.7 = 4337.55 twips. The back panel is at 118 mm and the spine at
@@ -517,7 +515,7 @@ namespace MyCover2
                 // Stretch fills the fixed box, so aspect ratio is not preserved. The rotation
                 // below only makes the image's orientation match the box.
                 Col.PictureScale = C1.C1Report.PictureScaleEnum.Stretch;
-                if (RBSideALL.Checked == true){
+                if (RBSideALL.Checked){
                     // The full-wrap box is 177 mm wide (10035.9 twips) and landscape, so portrait
                     // images are turned sideways.
                     Col.Width = 10035.9d;
@@ -530,7 +528,7 @@ namespace MyCover2
                             img.RotateFlip(System.Drawing.RotateFlipType.Rotate270FlipNone);
                         }
                     }
-                 } else if(RBSideA.Checked | RBSideB.Checked ){
+                 } else if(RBSideA.Checked || RBSideB.Checked ){
                     // The front and back boxes are 82 mm wide (4649.4 twips) and portrait, so
                     // landscape images are rotated.
                     Col.Width = 4649.4d;
@@ -560,7 +558,7 @@ namespace MyCover2
 
                 Col.Height = 6577.2d;
                 Col.Picture = img;
-                if (RBSideALL.Checked == true)
+                if (RBSideALL.Checked)
                 {
                     // Both branches use -1 so that the picture lies behind the guide lines and
                     // text fields.
@@ -646,9 +644,8 @@ namespace MyCover2
                         C1Report1.Render();
                     }
 
-                    // Text is compared with VB string semantics. Whitespace-only text is not empty
-                    // and still creates a field.
-                    if (Operators.CompareString(TextBox2.Text, "", false) == 0)
+                    // Whitespace-only text is not empty and still creates a field.
+                    if (TextBox2.Text == "")
                         return;
                 }
                 if (RBMoji2.Checked)
@@ -660,7 +657,7 @@ namespace MyCover2
                         InitializeMargins();
                         C1Report1.Render();
                     }
-                    if (Operators.CompareString(TextBox3.Text, "", false) == 0)
+                    if (TextBox3.Text == "")
                         return;
                 }
 
