@@ -820,34 +820,34 @@ namespace MyCover2
             Field lineTateX_T;
             Field lineYokoX_B;
             Field lineTateX_B;
-            Field _170;
-            Field _170x;
-            Field _160;
-            Field _160x;
-            Field _51;
-            Field _161;
+            Field lineInnerBottom;
+            Field lineInnerRight;
+            Field lineSpineLeft;
+            Field lineSpineRight;
+            Field tickSpineRightTop;
+            Field tickSpineLeftTop;
             if (InitF)
             {
-                Field _0 = new Field(); //線を描く
+                Field lineBlueTop = new Field(); //線を描く
                 // Lines are Fields 3 twips high or 1 twip wide, filled with BackColor.
-                _0.Top = 1 * 567d;
-                _0.Left = ((AdjL + 10) * 567) / 10d;
-                _0.Width = 11510.1d;
-                _0.Height = 3;
-                _0.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
-                _0.BorderColor = Color.Blue;
-                _0.BackColor = Color.Blue;
-                C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(_0);
+                lineBlueTop.Top = 1 * 567d;
+                lineBlueTop.Left = ((AdjL + 10) * 567) / 10d;
+                lineBlueTop.Width = 11510.1d;
+                lineBlueTop.Height = 3;
+                lineBlueTop.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
+                lineBlueTop.BorderColor = Color.Blue;
+                lineBlueTop.BackColor = Color.Blue;
+                C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(lineBlueTop);
 
-                Field _1 = new Field(); //線を描く
-                _1.Top = 1 * 567d;
-                _1.Left = ((AdjL + 10) * 567) / 10d;
-                _1.Width = 1;
-                _1.Height = 8164.8d;
-                _1.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
-                _1.BorderColor = Color.Blue;
-                _1.BackColor = Color.Blue;
-                C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(_1);
+                Field lineBlueLeft = new Field(); //線を描く
+                lineBlueLeft.Top = 1 * 567d;
+                lineBlueLeft.Left = ((AdjL + 10) * 567) / 10d;
+                lineBlueLeft.Width = 1;
+                lineBlueLeft.Height = 8164.8d;
+                lineBlueLeft.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
+                lineBlueLeft.BorderColor = Color.Blue;
+                lineBlueLeft.BackColor = Color.Blue;
+                C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(lineBlueLeft);
             }
 
             // 枠線表示
@@ -939,88 +939,88 @@ namespace MyCover2
             lineTateX_B.BackColor = Color.Gray;
             C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(lineTateX_B);
 
-            _170 = new Field(); //線を描く
-            _170.Top = 7767.9d;
-            _170.Left = ((AdjL + 26) * 567) / 10d;
-            _170.Width = 9695.7d;
-            _170.Height = 3;
-            _170.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
-            _170.BorderColor = Color.Gray;
-            _170.BackColor = Color.Gray;
-            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(_170);
+            lineInnerBottom = new Field(); //線を描く
+            lineInnerBottom.Top = 7767.9d;
+            lineInnerBottom.Left = ((AdjL + 26) * 567) / 10d;
+            lineInnerBottom.Width = 9695.7d;
+            lineInnerBottom.Height = 3;
+            lineInnerBottom.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
+            lineInnerBottom.BorderColor = Color.Gray;
+            lineInnerBottom.BackColor = Color.Gray;
+            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(lineInnerBottom);
 
-            _170x = new Field(); //線を描く
-            _170x.Top = 1530.9d;
-            _170x.Left = ((AdjL + 197) * 567) / 10d;
-            _170x.Width = 1;
-            _170x.Height = 6237d;
-            _170x.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
-            _170x.BorderColor = Color.Gray;
-            _170x.BackColor = Color.Gray;
-            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(_170x);
+            lineInnerRight = new Field(); //線を描く
+            lineInnerRight.Top = 1530.9d;
+            lineInnerRight.Left = ((AdjL + 197) * 567) / 10d;
+            lineInnerRight.Width = 1;
+            lineInnerRight.Height = 6237d;
+            lineInnerRight.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
+            lineInnerRight.BorderColor = Color.Gray;
+            lineInnerRight.BackColor = Color.Gray;
+            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(lineInnerRight);
 
-            _160 = new Field(); //線を描く
-            _160.Top = 1530.9d;
+            lineSpineLeft = new Field(); //線を描く
+            lineSpineLeft.Top = 1530.9d;
             // Spine fold lines at 105 mm and 118 mm, 13 mm apart, match the spine box width.
-            _160.Left = ((AdjL + 105) * 567) / 10d;
-            _160.Width = 1;
-            _160.Height = 6237d;
-            _160.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
-            _160.BorderColor = Color.Gray;
-            _160.BackColor = Color.Gray;
-            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(_160);
+            lineSpineLeft.Left = ((AdjL + 105) * 567) / 10d;
+            lineSpineLeft.Width = 1;
+            lineSpineLeft.Height = 6237d;
+            lineSpineLeft.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
+            lineSpineLeft.BorderColor = Color.Gray;
+            lineSpineLeft.BackColor = Color.Gray;
+            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(lineSpineLeft);
 
-            _160x = new Field(); //線を描く
-            _160x.Top = 1530.9d;
-            _160x.Left = ((AdjL + 118) * 567) / 10d;
-            _160x.Width = 1;
-            _160x.Height = 6237d;
-            _160x.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
-            _160x.BorderColor = Color.Gray;
-            _160x.BackColor = Color.Gray;
-            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(_160x);
+            lineSpineRight = new Field(); //線を描く
+            lineSpineRight.Top = 1530.9d;
+            lineSpineRight.Left = ((AdjL + 118) * 567) / 10d;
+            lineSpineRight.Width = 1;
+            lineSpineRight.Height = 6237d;
+            lineSpineRight.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
+            lineSpineRight.BorderColor = Color.Gray;
+            lineSpineRight.BackColor = Color.Gray;
+            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(lineSpineRight);
 
-            _51 = new Field(); //線を描く
+            tickSpineRightTop = new Field(); //線を描く
             // These short ticks run from 10 mm to 24 mm (793.8 twips = 14 mm) and are not stored,
             // so DeleteSlit leaves them in place.
-            _51.Top = 567d;
-            _51.Left = ((AdjL + 118) * 567) / 10d;
-            _51.Width = 1;
-            _51.Height = 793.8d;
-            _51.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
-            _51.BorderColor = Color.Gray;
-            _51.BackColor = Color.Gray;
-            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(_51);
+            tickSpineRightTop.Top = 567d;
+            tickSpineRightTop.Left = ((AdjL + 118) * 567) / 10d;
+            tickSpineRightTop.Width = 1;
+            tickSpineRightTop.Height = 793.8d;
+            tickSpineRightTop.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
+            tickSpineRightTop.BorderColor = Color.Gray;
+            tickSpineRightTop.BackColor = Color.Gray;
+            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(tickSpineRightTop);
 
-            _161 = new Field(); //線を描く
-            _161.Top = 567d;
-            _161.Left = ((AdjL + 105) * 567) / 10d;
-            _161.Width = 1;
-            _161.Height = 793.8d;
-            _161.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
-            _161.BorderColor = Color.Gray;
-            _161.BackColor = Color.Gray;
-            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(_161);
+            tickSpineLeftTop = new Field(); //線を描く
+            tickSpineLeftTop.Top = 567d;
+            tickSpineLeftTop.Left = ((AdjL + 105) * 567) / 10d;
+            tickSpineLeftTop.Width = 1;
+            tickSpineLeftTop.Height = 793.8d;
+            tickSpineLeftTop.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
+            tickSpineLeftTop.BorderColor = Color.Gray;
+            tickSpineLeftTop.BackColor = Color.Gray;
+            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(tickSpineLeftTop);
 
-            Field _191 = new Field(); //線を描く
-            _191.Top = 7938d;
-            _191.Left = ((AdjL + 118) * 567) / 10d;
-            _191.Width = 1;
-            _191.Height = 793.8d;
-            _191.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
-            _191.BorderColor = Color.Gray;
-            _191.BackColor = Color.Gray;
-            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(_191);
+            Field tickSpineRightBottom = new Field(); //線を描く
+            tickSpineRightBottom.Top = 7938d;
+            tickSpineRightBottom.Left = ((AdjL + 118) * 567) / 10d;
+            tickSpineRightBottom.Width = 1;
+            tickSpineRightBottom.Height = 793.8d;
+            tickSpineRightBottom.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
+            tickSpineRightBottom.BorderColor = Color.Gray;
+            tickSpineRightBottom.BackColor = Color.Gray;
+            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(tickSpineRightBottom);
 
-            Field _192 = new Field(); //線を描く
-            _192.Top = 7938d;
-            _192.Left = ((AdjL + 105) * 567) / 10d;
-            _192.Width = 1;
-            _192.Height = 793.8d;
-            _192.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
-            _192.BorderColor = Color.Gray;
-            _192.BackColor = Color.Gray;
-            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(_192);
+            Field tickSpineLeftBottom = new Field(); //線を描く
+            tickSpineLeftBottom.Top = 7938d;
+            tickSpineLeftBottom.Left = ((AdjL + 105) * 567) / 10d;
+            tickSpineLeftBottom.Width = 1;
+            tickSpineLeftBottom.Height = 793.8d;
+            tickSpineLeftBottom.BorderStyle = C1.C1Report.BorderStyleEnum.Solid;
+            tickSpineLeftBottom.BorderColor = Color.Gray;
+            tickSpineLeftBottom.BackColor = Color.Gray;
+            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(tickSpineLeftBottom);
 
             // A single render after all the additions. Storing the references below is what makes
             // DeleteSlit able to remove these lines.
@@ -1034,10 +1034,10 @@ namespace MyCover2
             // 枠線非表示用変数代入
             Yoko[7] = lineYokoX_B;
             Tate[7] = lineTateX_B;
-            Yoko[8] = _170;
-            Tate[8] = _170x;
-            Se[0] = _160;
-            Se[1] = _160x;
+            Yoko[8] = lineInnerBottom;
+            Tate[8] = lineInnerRight;
+            Se[0] = lineSpineLeft;
+            Se[1] = lineSpineRight;
         }
 
         /// <summary>
