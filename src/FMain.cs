@@ -26,7 +26,7 @@ namespace MyCover2
         {
             Load += FMain_Load;
             KeyDown += FMain_KeyDown;
-            // These array sizes set the highest usable index. The shown code uses Title[4],
+            // These array sizes set the highest usable index. The code uses Title[4],
             // PictureObj[0..3], StrTitle[1..2], Yoko/Tate[2..8] and Se[0..4].
             Title = new object[11];
             PictureObj = new object[4];
